@@ -1,0 +1,6 @@
+namespace DataCollect.Models
+{
+    public class JsCallModel
+    {
+    }
+}
