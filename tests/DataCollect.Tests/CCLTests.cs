@@ -10,13 +10,24 @@ using Xunit;
 namespace DataCollect.Tests
 {
     /// <summary>
-    /// The jobs, through the CCL classes as a client calls them.
+    /// The jobs, through the CCL classes as a client calls them, in-process and through a portal
+    /// server started as the portal program starts it.
     /// </summary>
     public class CCLTests
     {
-        public CCLTests()
+        static readonly string _portalUrl = StartPortal();
+
+        static string StartPortal()
         {
-            AppSetting.GetRef().DeployMode = EDeployMode.Local;
+            string strUrl = "http://127.0.0.1:" + FreePort() + "/";
+            PortalServer.Program.Start(strUrl);
+            return strUrl;
+        }
+
+        static void UseMode(EDeployMode mode)
+        {
+            AppSetting.GetRef().DeployMode = mode;
+            AppSetting.GetRef().PortalUrl = _portalUrl;
         }
 
         static int FreePort()
@@ -28,25 +39,34 @@ namespace DataCollect.Tests
             return nPort;
         }
 
-        [Fact]
-        public void HelpVideo_OfProductInData_ElseEmpty()
+        [Theory]
+        [InlineData(EDeployMode.Local)]
+        [InlineData(EDeployMode.Portal)]
+        public void HelpVideo_OfProductInData_ElseEmpty(EDeployMode mode)
         {
+            UseMode(mode);
             Assert.Equal("https://example.com/help/101.mp4", new VideoCCL().GetHelpVideo(101));
             Assert.Equal(string.Empty, new VideoCCL().GetHelpVideo(999));
         }
 
-        [Fact]
-        public void Counties_OfCityInData_ElseEmpty()
+        [Theory]
+        [InlineData(EDeployMode.Local)]
+        [InlineData(EDeployMode.Portal)]
+        public void Counties_OfCityInData_ElseEmpty(EDeployMode mode)
         {
+            UseMode(mode);
             var xianList = new XianDataCCL().GetXianNameListOfCity("宝鸡市");
             Assert.Equal(12, xianList.Count);
             Assert.Contains(xianList, x => x.CityName == "宝鸡市" && x.XianName == "岐山县");
             Assert.Empty(new XianDataCCL().GetXianNameListOfCity("NoSuchCity"));
         }
 
-        [Fact]
-        public void Login_And_TrialLicense_AreRefused()
+        [Theory]
+        [InlineData(EDeployMode.Local)]
+        [InlineData(EDeployMode.Portal)]
+        public void Login_And_TrialLicense_AreRefused_OutJsonAsSent(EDeployMode mode)
         {
+            UseMode(mode);
             var userCCL = new UserCCL();
             string strOutJson = "{\"state\":1}";
 #pragma warning disable 618

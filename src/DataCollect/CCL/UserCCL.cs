@@ -52,10 +52,10 @@ namespace DataCollect.CCL
             }
             else
             {
-                // A ref parameter cannot be used inside a lambda, so the reply goes through a
-                // local and is copied back afterwards. If the call never assigns it, strOutJson
-                // comes back empty, not as passed in.
-                string tmpOutJson = string.Empty;
+                // A ref parameter cannot be used inside a lambda, so the value goes through a
+                // local and is copied back afterwards. If the call fails, strOutJson comes back
+                // as passed in.
+                string tmpOutJson = strOutJson;
                 ClientManager.DoSomething<PortalServer.UserBLL_IService>(GetPortalNodeConf(), channel =>
                 {
                     SetNetHeaders();
