@@ -25,7 +25,6 @@ namespace DataCollect.CCL
             }
             else
             {
-                string dbgInfo = string.Empty;
                 ClientManager.DoSomething<PortalServer.XianDataBLL_IService>(GetPortalNodeConf(), channel =>
                 {
                     SetNetHeaders();
